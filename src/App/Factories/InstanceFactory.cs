@@ -1,0 +1,14 @@
+namespace App.Factories {
+    using System.Xml.Serialization;
+
+    internal static partial class InstanceFactory {
+				/// <summary>
+				/// Returns a new Entity each call; no instance is shared or cached.
+				/// </summary>
+				private static Entity CreateEntity() {
+					Entity entity = new Entity();
+
+					return entity;
+				}
+            }
+}
