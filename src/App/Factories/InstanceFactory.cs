@@ -5,7 +5,7 @@ namespace App.Factories {
 				/// <summary>
 				/// Returns a new Entity each call; no instance is shared or cached.
 				/// </summary>
-				private static Entity CreateEntity() {
+				internal static Entity CreateEntity() {
 					Entity entity = new Entity();
 
 					return entity;

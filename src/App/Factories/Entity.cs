@@ -1,0 +1,4 @@
+namespace App.Factories {
+    internal class Entity {
+    }
+}
