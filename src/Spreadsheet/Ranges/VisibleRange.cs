@@ -31,16 +31,16 @@ namespace Spreadsheet.Ranges
 		{
 			// Clamped to the last index (count - 1), so bounds are zero-based: rows 2..9 with 5
 			// rows gives 4-2+1 = 3.
-			int k = ClampRow(rowCount);
+			int clampedLastRow = ClampRow(rowCount);
 			// A block starting past the sheet's end yields 0, never a negative count.
-			if (k >= FirstRow) return k - FirstRow + 1;
+			if (clampedLastRow >= FirstRow) return clampedLastRow - FirstRow + 1;
 			return 0;
 		}
 
 		internal int CountColumns(int columnCount)
 		{
-			int k = ClampColumn(columnCount);
-			if (k >= FirstColumn) return k - FirstColumn + 1;
+			int clampedLastColumn = ClampColumn(columnCount);
+			if (clampedLastColumn >= FirstColumn) return clampedLastColumn - FirstColumn + 1;
 			return 0;
 		}
 	}
