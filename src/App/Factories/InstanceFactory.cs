@@ -6,9 +6,7 @@ namespace App.Factories {
 				/// Returns a new Entity each call; no instance is shared or cached.
 				/// </summary>
 				internal static Entity CreateEntity() {
-					Entity entity = new Entity();
-
-					return entity;
+					return new Entity();
 				}
             }
 }
